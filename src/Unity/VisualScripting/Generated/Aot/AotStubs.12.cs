@@ -13,7 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// Preserve attribute keeps the class itself from being stripped.
 	/// </summary>
 	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Implicit bool conversion for the touch input mapper. The operator is declared on
