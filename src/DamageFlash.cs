@@ -39,17 +39,16 @@ public class DamageFlash : MonoBehaviour
         float elapsedTime = 0f;
         while (elapsedTime < 0.25f)
         {
-            // Time is added and a frame yielded per renderer, so each renderer updates on a
-            // different frame and the fade ends before all have reached 0.
+            // Time is added once a frame and every renderer is set in that frame, so all reach 0
+            // together.
+            elapsedTime += Time.deltaTime;
             foreach (SpriteRenderer item in spriteRenderers)
             {
-                elapsedTime += Time.deltaTime;
                 // Accessing material creates a per-renderer instance, so the flash does not spread
                 // to other objects sharing the material.
                 item.material.SetFloat("_FlashAmount", Mathf.Lerp(1f, 0f, (elapsedTime / 0.25f)));
-                yield return null;
             }
-            
+            yield return null;
         }    
     }
     public IEnumerator DamageFlasher() {

@@ -31,8 +31,8 @@ public class EnemySpawner : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-       StartCoroutine(SpawnEnemy());
         waveCounterText.text = "Wave: 0";
+       StartCoroutine(SpawnEnemy());
     }
 
     public void SetWaveCounter(int waveCounter)
@@ -93,8 +93,7 @@ public class EnemySpawner : MonoBehaviour
 
             waveCounter += 1;
             SetWaveCounter(waveCounter);
-            // <= spawns waveEnemyCount + 1 enemies per wave.
-            for(int i = 0; i <= waveEnemyCount; i++)
+            for(int i = 0; i < waveEnemyCount; i++)
             {
                 int random = GetSpawnerCount();
                 List<Transform> randomSpawnerPosition = new List<Transform>();

@@ -19,6 +19,7 @@ public class Health : MonoBehaviour
     Player player;
     Enemy enemy;
     float healthPlayer;
+    float healthBarWidth;
     DamageFlash damageFlash;
 
     void Start()
@@ -26,7 +27,8 @@ public class Health : MonoBehaviour
         damageFlash = GetComponent<DamageFlash>();
         if (isPlayer)
         {
-            // Bar width is read live, so the rect must start at full width.
+            // The rect starts at full width; that width is kept for every redraw.
+            healthBarWidth = rectTransform.rect.width;
             healthBarColor = rectTransform.GetComponent<Image>();
             player = GetComponent<Player>();
             // healthPlayer is only stored; damage uses the serialized health.
@@ -41,9 +43,8 @@ public class Health : MonoBehaviour
 
     public void TakeDamage(float damage)
     {
-        // The bar is redrawn before damage is subtracted, so it lags one hit behind.
-        updateHealthUI();
         health = health - damage;
+        updateHealthUI();
         if (health <= 0)
         {
             if (partecule)
@@ -66,7 +67,7 @@ public class Health : MonoBehaviour
         {
             // Width per health point. Example: 200 width and max 100 give 2 per point, so 50
             // health draws 100.
-            float healthBar = rectTransform.rect.width / player.playerMaxHealth;
+            float healthBar = healthBarWidth / player.playerMaxHealth;
             float healthDeltaX = health * healthBar;
             rectTransform.sizeDelta = new Vector2(healthDeltaX, rectTransform.sizeDelta.y);
         }
