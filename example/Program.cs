@@ -31,8 +31,14 @@ public static class Program
                     case "wait": Engine.Run(Number(1)); break;
                     case "pick":
                         var button = scene.MenuButtons[(int)Number(1) - 1];
-                        if (button.gameObject.activeInHierarchy) button.onClick.Invoke();
-                        else Console.WriteLine("the level-up menu is not shown");
+                        if (!button.gameObject.activeInHierarchy || !scene.Player)
+                        {
+                            Console.WriteLine("the level-up menu is not shown");
+                            break;
+                        }
+                        Console.WriteLine("before: " + scene.Stats());
+                        button.onClick.Invoke();
+                        Console.WriteLine("after:  " + scene.Stats());
                         break;
                     case "dropdown":
                         scene.DropdownWithoutPlaceholder.value = (int)Number(1);
