@@ -5,17 +5,16 @@ using System.Linq;
 
 namespace UnityEngine
 {
-    public enum ForceMode2D { Force, Impulse }
+    public enum ForceMode2D { Impulse }
 
     public class Rigidbody2D : Component
     {
         public Vector2 velocity;
         public float angularVelocity;
         public bool freezeRotation;
-        public float mass = 1;
 
-        public void AddForce(Vector2 force, ForceMode2D mode = ForceMode2D.Force) =>
-            velocity += force * ((mode == ForceMode2D.Impulse ? 1 : Time.deltaTime) / mass);
+        // An impulse on a body of unit mass.
+        public void AddForce(Vector2 force, ForceMode2D mode) => velocity += force;
     }
 
     public class Collider2D : Behaviour
@@ -24,7 +23,7 @@ namespace UnityEngine
         public Vector2 offset;
 
         internal Vector2 center => (Vector2)transform.position + offset;
-        public Rigidbody2D attachedRigidbody => GetComponentInParent<Rigidbody2D>();
+        internal Rigidbody2D attachedRigidbody => GetComponentInParent<Rigidbody2D>();
 
         public bool IsTouchingLayers(int layerMask = -1) =>
             Engine.Touching(this).Any(other => (layerMask & (1 << other.gameObject.layer)) != 0);

@@ -129,6 +129,10 @@ public class JobTests : SceneTest
         Assert.Equal(stop, At(attacker));
         Assert.Equal(2, scene.Buildings.Count(b => b));
         RunUntil(() => scene.Buildings.Count(b => b) == 1, 2);
+        // Leaving the wreck's trigger lets it walk again.
+        Engine.Frame();
+        Assert.False(attacker.isNearToBase);
+        Assert.True(attacker.GetComponent<Animator>().GetBool("walk"));
         NoErrors();
     }
 
