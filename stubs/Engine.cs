@@ -82,8 +82,7 @@ namespace UnityEngine
         }
 
         // The live behaviours of active objects, in the order they were made.
-        static List<MonoBehaviour> Behaviours() => objects.Where(o => o.activeInHierarchy)
-            .SelectMany(o => o.components.OfType<MonoBehaviour>()).Where(b => !b.destroyed).ToList();
+        static List<MonoBehaviour> Behaviours() => Find<MonoBehaviour>().ToList();
 
         internal static IEnumerable<T> Find<T>() => objects.Where(o => !o.destroyed && o.activeInHierarchy)
             .SelectMany(o => o.components).Where(c => !c.destroyed).OfType<T>();
@@ -249,8 +248,7 @@ namespace UnityEngine
         }
 
         // The enabled colliders of live, active objects.
-        static List<Collider2D> Colliders() => objects.Where(o => o.activeInHierarchy)
-            .SelectMany(o => o.components.OfType<Collider2D>()).Where(c => c.enabled && !c.destroyed).ToList();
+        static List<Collider2D> Colliders() => Find<Collider2D>().Where(c => c.enabled).ToList();
 
         internal static IEnumerable<Collider2D> Touching(Collider2D self) => Colliders().Where(other => Meet(self, other));
 
