@@ -71,9 +71,8 @@ public class Enemy : MonoBehaviour
 
     public void zeroToVelocity() 
     {
-        // Only positive components above 1 are checked; fast motion left or down keeps its
-        // velocity.
-        if (rigidbody.velocity.x > 1 || rigidbody.velocity.y > 1)
+        // Any component faster than 1 either way is stopped.
+        if (Mathf.Abs(rigidbody.velocity.x) > 1 || Mathf.Abs(rigidbody.velocity.y) > 1)
         {
             rigidbody.velocity = Vector2.zero;
         }

@@ -144,9 +144,13 @@ public class Player : MonoBehaviour
             }
             else
             {
-                // otherColiider2D is whatever trigger was touched last and must have a
-                // TurretShooter.
-                StartCoroutine(otherColiider2D.GetComponent<TurretShooter>().ShowCircle());
+                // otherColiider2D is whatever trigger was touched last; only a turret's range
+                // has a circle to show.
+                TurretShooter turretShooter = otherColiider2D ? otherColiider2D.GetComponent<TurretShooter>() : null;
+                if (turretShooter)
+                {
+                    StartCoroutine(turretShooter.ShowCircle());
+                }
             }
         }
     }

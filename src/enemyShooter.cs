@@ -71,11 +71,11 @@ public class enemyShooter : MonoBehaviour
         // Aimed at the player's position when fired; the shot does not home.
         Vector2 FireDirection = (player.transform.position - this.transform.position).normalized;
         velocity.velocity = FireDirection * fireSpeed;
+        // Each projectile lasts exactly timeToNextFire unless it is destroyed on hitting the
+        // player first, even when this shooter is gone before then.
+        Destroy(instance, timeToNextFire);
         canFire = false;
         yield return new WaitForSeconds(timeToNextFire);
         canFire = true;
-        // Each projectile lasts exactly timeToNextFire unless it is destroyed on hitting the
-        // player first.
-        Destroy(instance);
     }
 }
