@@ -35,19 +35,19 @@ public class Player : MonoBehaviour
     [SerializeField] int rangeShake1 = 10;
     [SerializeField] int rangeShake2 = 10;
     [SerializeField] public LevelUP levelUP;
-    int x = 0;
+    int level = 0;
     int turretCount=0;
     float currentXP = 0;
     bool dodgeBoost = false;
     bool isRegen = false;
-    Vector2 textCurrentLocataion;
+    Vector2 textCurrentLocation;
     Vector2 currentMove;
     Vector2 rawInput;
     Vector2 dodgeDirection;
     public Rigidbody2D playerVelocity;
     Player player;
     Collider2D playerCollider2D;
-    Collider2D otherColiider2D;
+    Collider2D otherCollider2D;
     SpriteRenderer playerSprite;
 
     void Start()
@@ -57,7 +57,7 @@ public class Player : MonoBehaviour
         player = GetComponent<Player>();
         playerVelocity = GetComponent<Rigidbody2D>();
         playerStaminaTEXT.text = playerStamina.ToString();
-        textCurrentLocataion = playerStaminaTEXT.rectTransform.localPosition;
+        textCurrentLocation = playerStaminaTEXT.rectTransform.localPosition;
         levelCounter.text = "0";
         playerTurretPlacement.text = "0";
         playerVelocity.angularVelocity = 0;
@@ -68,16 +68,15 @@ public class Player : MonoBehaviour
     void Update()
     {
         Move();
-        StartStanaminaRegen();
+        StartStaminaRegen();
     }
 
-    public void increaseXP(float xPpoint)
+    public void increaseXP(float xpPoint)
     {
-        currentXP = currentXP + xPpoint;
+        currentXP = currentXP + xpPoint;
         // Example: with 15 per level, 6 XP fills 0.4 of the bar.
-        float fill = 1 / xpPerLevel;
-        float leveler = currentXP * fill;
-        levelBar.fillAmount = leveler;
+        float fillPerXP = 1 / xpPerLevel;
+        levelBar.fillAmount = currentXP * fillPerXP;
         if (currentXP >= xpPerLevel)
         {
             increaseLevel();
@@ -90,8 +89,8 @@ public class Player : MonoBehaviour
 
     void increaseLevel()
     {
-        x = x + 1;
-        levelCounter.text = x.ToString();
+        level = level + 1;
+        levelCounter.text = level.ToString();
         addTurret(1);
         levelUP.setActiveTrueLevelUpGameobject();
     }
@@ -105,7 +104,7 @@ public class Player : MonoBehaviour
         }
     }
 
-    void StartStanaminaRegen()
+    void StartStaminaRegen()
     {
         // Regenerates one point per stanimaReTime up to 2; isRegen allows one coroutine at a time.
         if (playerStamina < 2 && !isRegen)
@@ -114,14 +113,14 @@ public class Player : MonoBehaviour
         }
     }
 
-    void textStanima(float value)
+    void textStamina(float value)
     {
         playerStaminaTEXT.text = value.ToString();
     }
 
     public Vector2 playerLocation()
     {
-        return (Vector2)player.transform.position;
+        return player.transform.position;
     }
 
     public void addTurret(int add) 
@@ -144,9 +143,9 @@ public class Player : MonoBehaviour
             }
             else
             {
-                // otherColiider2D is whatever trigger was touched last; only a turret's range
+                // otherCollider2D is whatever trigger was touched last; only a turret's range
                 // has a circle to show.
-                TurretShooter turretShooter = otherColiider2D ? otherColiider2D.GetComponent<TurretShooter>() : null;
+                TurretShooter turretShooter = otherCollider2D ? otherCollider2D.GetComponent<TurretShooter>() : null;
                 if (turretShooter)
                 {
                     StartCoroutine(turretShooter.ShowCircle());
@@ -185,7 +184,7 @@ public class Player : MonoBehaviour
         if (playerStamina > 0)
         {
             playerStamina -= 1;
-            textStanima(playerStamina);
+            textStamina(playerStamina);
             dodgeDirection = rawInput.normalized * dodgeSpeed;
             StartCoroutine(DodgeStart());
         }
@@ -206,11 +205,11 @@ public class Player : MonoBehaviour
             float x = Random.Range(-rangeShake1, rangeShake1);
             float y = Random.Range(-rangeShake2, rangeShake2);
 
-            playerStaminaTEXT.rectTransform.localPosition = new Vector2(textCurrentLocataion.x + x, textCurrentLocataion.y + y);
+            playerStaminaTEXT.rectTransform.localPosition = new Vector2(textCurrentLocation.x + x, textCurrentLocation.y + y);
             elapsedTime += Time.deltaTime;
             yield return null;
         }
-        playerStaminaTEXT.rectTransform.localPosition = textCurrentLocataion;
+        playerStaminaTEXT.rectTransform.localPosition = textCurrentLocation;
     }
 
     IEnumerator refreshStamina()
@@ -219,7 +218,7 @@ public class Player : MonoBehaviour
         // Real time, so recharge continues while the level-up menu pauses the game.
         yield return new WaitForSecondsRealtime(stanimaReTime);
         playerStamina += 1;
-        textStanima(playerStamina);
+        textStamina(playerStamina);
         isRegen = false;
     }
 
@@ -234,7 +233,7 @@ public class Player : MonoBehaviour
     private void OnTriggerStay2D(Collider2D other)
     {
         // Records the last trigger touched; it is never cleared on exit.
-        otherColiider2D = other;
+        otherCollider2D = other;
     }
 
     void OnTurret(InputValue value)
