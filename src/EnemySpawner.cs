@@ -95,14 +95,13 @@ public class EnemySpawner : MonoBehaviour
             SetWaveCounter(waveCounter);
             for(int i = 0; i < waveEnemyCount; i++)
             {
-                int random = GetSpawnerCount();
-                List<Transform> randomSpawnerPosition = new List<Transform>();
+                int spawnerCount = GetSpawnerCount();
                 // Spawner list is rebuilt for each enemy, so children added mid-wave can be used.
-                randomSpawnerPosition = GetSpawner();
+                List<Transform> spawners = GetSpawner();
 
                 // A spawner with no children throws on the index.
-                int enemyPosition = Random.Range(0, random);
-                Instantiate(SpawnEnemyWeight(), randomSpawnerPosition[enemyPosition].position, Quaternion.identity);
+                int spawnerIndex = Random.Range(0, spawnerCount);
+                Instantiate(SpawnEnemyWeight(), spawners[spawnerIndex].position, Quaternion.identity);
                 // Fixed 0.9 second gap between enemies in a wave.
                 yield return new WaitForSeconds(0.9f);
             }  
