@@ -31,15 +31,15 @@ public class LevelUP : MonoBehaviour
     public void IncreaseMovementSpeed(float increasePercent)
     {
         float currentPlayerSpeed = player.GetComponent<Player>().moveSpeed;
-        // Example: speed 2.5 with 6 percent becomes 2.65. The unary + has no effect.
-        player.GetComponent<Player>().moveSpeed = +currentPlayerSpeed + (increasePercent * currentPlayerSpeed) / 100;
+        // Example: speed 2.5 with 6 percent becomes 2.65.
+        player.GetComponent<Player>().moveSpeed = currentPlayerSpeed + (increasePercent * currentPlayerSpeed) / 100;
         setActiveFalseLevelUpGameobject();
     }
 
     public void IncreaseDamage(float increasePercent)
     {
         float currentPlayerDamage = player.GetComponent<Player>().playerDamage;
-        player.GetComponent<Player>().playerDamage = +currentPlayerDamage + (increasePercent * currentPlayerDamage) / 100;
+        player.GetComponent<Player>().playerDamage = currentPlayerDamage + (increasePercent * currentPlayerDamage) / 100;
         setActiveFalseLevelUpGameobject();
     }
 
@@ -54,7 +54,7 @@ public class LevelUP : MonoBehaviour
     public void IncreasePlayerMaxHealth(float increasePercent)
     {
         float currentPlayerMaxHealth = player.GetComponent<Player>().playerMaxHealth;
-        player.GetComponent<Player>().playerMaxHealth = +currentPlayerMaxHealth + (increasePercent * currentPlayerMaxHealth) / 100;
+        player.GetComponent<Player>().playerMaxHealth = currentPlayerMaxHealth + (increasePercent * currentPlayerMaxHealth) / 100;
         setActiveFalseLevelUpGameobject();
     }
 
@@ -88,13 +88,13 @@ public class LevelUP : MonoBehaviour
         {
             // Removing picks from both lists gives unique choices; more than four buttons empties
             // the list and throws.
-            int numberOfRandom = getRandomNumber(0, methods.Count);
+            int randomIndex = getRandomNumber(0, methods.Count);
             // Clears the previous level's listener so one click applies one upgrade.
             button.onClick.RemoveAllListeners();
-            button.onClick.AddListener(methods[numberOfRandom].Invoke);
-            methods.RemoveAt(numberOfRandom);
-            button.GetComponentInChildren<TextMeshProUGUI>().text = names[numberOfRandom];
-            names.RemoveAt(numberOfRandom);
+            button.onClick.AddListener(methods[randomIndex].Invoke);
+            methods.RemoveAt(randomIndex);
+            button.GetComponentInChildren<TextMeshProUGUI>().text = names[randomIndex];
+            names.RemoveAt(randomIndex);
         }
     }
 
