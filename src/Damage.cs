@@ -26,7 +26,6 @@ public class Damage : MonoBehaviour
             // Destroyed only on an enemy that has Health; other hits leave it alive.
             if (health != null)
             {
-                Vector2 damageFlasher = collision.transform.position;
                 health.TakeDamage(damage);
                 Destroy(this.gameObject);
             }

@@ -1,14 +1,14 @@
 using UnityEngine;
 
 /// <summary>
-/// Lives in Bullet.cs; Unity attaches it under the name allyAmmo.
+/// Turret projectile, fired by TurretShooter.
 /// </summary>
 public class allyAmmo : MonoBehaviour
 {
     [SerializeField] public float damage = 5f;
     ForceMode2D forceMode2D;
     private Collider2D selfCollider;
-    Collider2D targetCollisin;
+    Collider2D targetCollision;
     // Start is called before the first frame update
     void Start()
     {
@@ -28,12 +28,11 @@ public class allyAmmo : MonoBehaviour
 
         if (collision.collider.CompareTag("enemy"))
         {
-            targetCollisin = collision.collider;
+            targetCollision = collision.collider;
             Health health = collision.collider.GetComponent<Health>();
             // Enemies without Health leave the projectile alive.
             if (health != null)
             {
-                Vector2 damageFlasher = collision.transform.position;
                 health.TakeDamage(damage);
                 Destroy(this.gameObject);
             }
