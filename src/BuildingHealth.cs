@@ -5,13 +5,13 @@ using UnityEngine;
 /// </summary>
 public class BuildingHealth : MonoBehaviour
 {
-    float Health;
+    float health;
     Base baseScript;
     // Start is called before the first frame update
     void Start()
     {
         baseScript = GetComponent<Base>();
-        Health = baseScript.buildingHealth;
+        health = baseScript.buildingHealth;
     }
 
     // Update is called once per frame
@@ -22,9 +22,9 @@ public class BuildingHealth : MonoBehaviour
 
     public void TakeDamage(float damage)
     {
-        Health -= damage;
+        health -= damage;
         // Zero or less destroys the building; further hits in the same frame still subtract.
-        if(Health <= 0) 
+        if(health <= 0) 
         {
             Destroy(this.gameObject);
         }

@@ -67,8 +67,8 @@ public class Health : MonoBehaviour
         {
             // Width per health point. Example: 200 width and max 100 give 2 per point, so 50
             // health draws 100.
-            float healthBar = healthBarWidth / player.playerMaxHealth;
-            float healthDeltaX = health * healthBar;
+            float widthPerHealthPoint = healthBarWidth / player.playerMaxHealth;
+            float healthDeltaX = health * widthPerHealthPoint;
             rectTransform.sizeDelta = new Vector2(healthDeltaX, rectTransform.sizeDelta.y);
         }
     }
