@@ -35,8 +35,8 @@ public class BaseAttackEnemy : Enemy
     {
         System.Random random = new System.Random();
         // Next's upper bound is exclusive, so every index is valid; an empty list throws here.
-        int x = random.Next(0, bases.Count);
-        return bases[x].transform.position;
+        int index = random.Next(0, bases.Count);
+        return bases[index].transform.position;
     }
 
     public void RoadToBase()

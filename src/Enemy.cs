@@ -42,8 +42,8 @@ public class Enemy : MonoBehaviour
     {
         System.Random random = new System.Random();
         // Picks one XP prefab uniformly; an empty list throws.
-        int x = random.Next(0, gameObjects.Count);
-        Instantiate(gameObjects[x], position,Quaternion.identity);
+        int index = random.Next(0, gameObjects.Count);
+        Instantiate(gameObjects[index], position,Quaternion.identity);
     }
 
     public void scaleEnemy(float scaleObjectX)
