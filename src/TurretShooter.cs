@@ -74,7 +74,7 @@ public class TurretShooter : MonoBehaviour
             { 
                 Collider2D closestEnemy = results[0];
 
-                float distacia = Vector2.Distance(transform.position, closestEnemy.transform.position);
+                float closestDistance = Vector2.Distance(transform.position, closestEnemy.transform.position);
 
                 // Includes results[0], and uses a strict comparison, so among equally distant
                 // enemies the earlier one wins.
@@ -82,11 +82,11 @@ public class TurretShooter : MonoBehaviour
                 {
                     float distance = Vector2.Distance(transform.position, enemy.transform.position);
 
-                    if (distacia > distance)
+                    if (closestDistance > distance)
                     {
                         closestEnemy = enemy;
 
-                        distacia = Vector2.Distance(transform.position, closestEnemy.transform.position);
+                        closestDistance = Vector2.Distance(transform.position, closestEnemy.transform.position);
                     }               
                 }
 

@@ -67,10 +67,10 @@ public class enemyShooter : MonoBehaviour
     IEnumerator fire()
     {
         GameObject instance = Instantiate(firePrefab, this.transform.position, Quaternion.identity);
-        Rigidbody2D velocity = instance.GetComponent<Rigidbody2D>();
+        Rigidbody2D FireRb = instance.GetComponent<Rigidbody2D>();
         // Aimed at the player's position when fired; the shot does not home.
         Vector2 FireDirection = (player.transform.position - this.transform.position).normalized;
-        velocity.velocity = FireDirection * fireSpeed;
+        FireRb.velocity = FireDirection * fireSpeed;
         // Each projectile lasts exactly timeToNextFire unless it is destroyed on hitting the
         // player first, even when this shooter is gone before then.
         Destroy(instance, timeToNextFire);
