@@ -22,13 +22,13 @@ public class enemyShooter : MonoBehaviour
     void Start()
     {
         // Each shooter rolls its range once, so enemies of one type fire from different distances.
-        fireRange = setRandomFireRange(minfireRange, maxfireRange);
+        fireRange = getRandomFireRange(minfireRange, maxfireRange);
         player = FindObjectOfType<Player>();
         enemySelf = GetComponentInParent<Enemy>();
         animatorParent = GetComponentInParent<Animator>();
     }
 
-    private float setRandomFireRange(float minfireRange, float maxfireRange)
+    private float getRandomFireRange(float minfireRange, float maxfireRange)
     {
         // Float overload: min and max both possible.
         return Random.Range(minfireRange, maxfireRange);
